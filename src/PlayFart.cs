@@ -6,8 +6,9 @@ public class PlayFart : MenuButton {
 	
 	private void Start () {
 	
-		// Overwrites any Inspector assignment; null without an AudioSource on this object.
-		source = GetComponent<AudioSource>();
+		// Takes this object's AudioSource when none was set in the Inspector.
+		if (source == null)
+			source = GetComponent<AudioSource>();
 		
 	}
 	

@@ -1,0 +1,11 @@
+using UnityEngine;
+
+public class MenuButton : MonoBehaviour {
+
+	public virtual void OnTouch(){
+	}
+
+	private void OnMouseDown () {
+		OnTouch();
+	}
+}
